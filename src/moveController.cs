@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class moveController : MonoBehaviour
+{
+    public bool isRight;
+    public GameManager gameManager;
+}
