@@ -18,6 +18,6 @@ foreach (var frame in args)
     {
         button.OnPointerUp(null);
     }
-    button.SendMessage("FixedUpdate");
+    button.SendMessage("Update");
     Console.WriteLine(frame + ": steering right " + controller.isRight);
 }

@@ -22,7 +22,7 @@ public class moveRight : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
         tap = GameObject.Find("Tap");
     }
 
-    void FixedUpdate()
+    void Update()
     {
         if (Input.GetKeyDown(KeyCode.RightArrow))
         {
